@@ -103,6 +103,24 @@ namespace Wrench_Shared.Tests
         }
 
         [Fact]
+        public void DetailOnlyAdd_LeavesContainsAndAddRangeWorking()
+        {
+            CBaton oBaton = new CBaton();
+            oBaton.Messages.Add("first");
+            oBaton.Messages.Add(iObjectType: 1, iObjectId: 9, sObjectDesc: "Drawing", eMessageType: CEnumerator.MessageType.All);
+
+            bool bFound = oBaton.Messages.Contains("second");
+            Assert.False(bFound);
+            bFound = oBaton.Messages.Contains("first");
+            Assert.True(bFound);
+
+            CMessages oCopy = new CMessages();
+            oCopy.AddRange(oBaton.Messages.MessageDetails);
+            Assert.Equal(new[] { "first", "" }, oCopy.ToArray());
+            Assert.Equal("Drawing", oCopy.MessageDetails[1].ObjectDesc);
+        }
+
+        [Fact]
         public void ProcessStatus_IsKeptPerProcessId()
         {
             CMessages oMessages = new CMessages();

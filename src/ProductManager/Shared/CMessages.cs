@@ -573,6 +573,7 @@ namespace Wrench_Shared
             ObjectType = eObjectType;
             ObjectId = iObjectId;
             ObjectDesc = sObjectDesc;
+            Message = new CMessage("");
             if (oSubObject != null)
             {
                 SubObject = oSubObject;
