@@ -9,6 +9,12 @@ namespace Wrench_Shared.Tests
 {
     public class CMessagesTests
     {
+        private static string LogPath()
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UnexpectedErrorLog"
+                , "UnexpectedLog(Error)_" + DateTime.Now.Date.ToString("dd-MM-yyyy") + ".txt");
+        }
+
         private static string[] DetailTexts(CMessages oMessages)
         {
             return oMessages.MessageDetails.Select(x => x.Message.Text).ToArray();
@@ -174,11 +180,23 @@ namespace Wrench_Shared.Tests
             oMessages.Add(sError);
             oMessages.Add(new CMessage(sOrdinary));
 
-            string sLog = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UnexpectedErrorLog"
-                , "UnexpectedLog(Error)_" + DateTime.Now.Date.ToString("dd-MM-yyyy") + ".txt"));
+            string sLog = File.ReadAllText(LogPath());
             Assert.Contains(sError, sLog);
             Assert.Contains(nameof(UnexpectedError_IsAppendedToTheDayLog), sLog);
             Assert.DoesNotContain(sOrdinary, sLog);
+        }
+
+        [Fact]
+        public void AddRange_LogsUnexpectedErrorWithItsText()
+        {
+            string sError = "Unexpected error: disk full " + Guid.NewGuid();
+            CMessages oMessages = new CMessages();
+            oMessages.AddRange(new List<CMessage> { new CMessage(sError) });
+            Assert.Contains("," + sError + "\r\n", File.ReadAllText(LogPath()));
+
+            int iLogLength = File.ReadAllText(LogPath()).Length;
+            oMessages.AddRange(new string[] { "Unexpected error" });
+            Assert.Contains(",Unexpected error\r\n", File.ReadAllText(LogPath()).Substring(iLogLength));
         }
 
         [Fact]

@@ -286,6 +286,7 @@ namespace Wrench_Shared
                     item.Message = oMessages[i];
                     this.MessageDetails.Add(item);
                     this.MessageTexts.Add(oMessages[i].Text);
+                    oErrorMsgs.Add(oMessages[i].Text);
                 }
             }
             if (oMessages != null)
@@ -308,6 +309,7 @@ namespace Wrench_Shared
             List<string> oErrorMsgs = new List<string>();
 
             this.MessageTexts.AddRange(sErrorMsgs);
+            oErrorMsgs.AddRange(sErrorMsgs);
 
             for (int i = 0; i < sErrorMsgs.Length; i++)
             {
