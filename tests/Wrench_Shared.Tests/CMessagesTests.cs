@@ -192,11 +192,11 @@ namespace Wrench_Shared.Tests
             string sError = "Unexpected error: disk full " + Guid.NewGuid();
             CMessages oMessages = new CMessages();
             oMessages.AddRange(new List<CMessage> { new CMessage(sError) });
-            Assert.Contains("," + sError + "\r\n", File.ReadAllText(LogPath()));
+            string sLog = File.ReadAllText(LogPath());
+            Assert.Contains("," + sError + "\r\n", sLog);
 
-            int iLogLength = File.ReadAllText(LogPath()).Length;
             oMessages.AddRange(new string[] { "Unexpected error" });
-            Assert.Contains(",Unexpected error\r\n", File.ReadAllText(LogPath()).Substring(iLogLength));
+            Assert.Contains(",Unexpected error\r\n", File.ReadAllText(LogPath()).Substring(sLog.Length));
         }
 
         [Fact]
