@@ -81,7 +81,7 @@ namespace Wrench_Shared
                 /// <summary>
                 /// Work In Progress
                 /// </summary>
-                WorkInProgress = Document.Status.WorkInProgress,
+                WorkInProgress = (int)Document.Status.WorkInProgress,
 
                 /// <summary>
                 /// Release
@@ -99,7 +99,7 @@ namespace Wrench_Shared
                 /// <summary>
                 /// Document Revision Status : Active
                 /// </summary>
-                Active = Document.Status.Issued,
+                Active = (int)Document.Status.Issued,
 
                 /// <summary>
                 /// Document Revision Status : Obsolete
