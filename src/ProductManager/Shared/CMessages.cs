@@ -172,7 +172,7 @@ namespace Wrench_Shared
             , CEnumerator.MessageType eMessageType = CEnumerator.MessageType.Baton
             , int? iProcessId = null, CEnumerator.ReturnCode eProcessStatus = CEnumerator.ReturnCode.Failure, List<SubObject> oSubObject = null)
         {
-            int eErrorCode = iErrorCode != null ? iErrorCode.Value : oErrorMsg.Code;
+            int iMessageCode = iErrorCode != null ? iErrorCode.Value : oErrorMsg.Code;
             
             List<string> oMessages = new List<string>();
             
@@ -181,7 +181,7 @@ namespace Wrench_Shared
             if (new CEnumerator.MessageType[] { CEnumerator.MessageType.All, CEnumerator.MessageType.Baton }.Contains(eMessageType))
             {
                 CMessageDetail msgDetailItem = new CMessageDetail(oErrorMsg.Text, ProcessId, sProcessDesc.Length > 0 ? sProcessDesc : oStackTrace.GetFrame(1).GetMethod().Name
-                , (CEnumerator.Objects)iObjectType, iObjectId, sObjectDesc, eErrorCode, (CEnumerator.ErrorType)iErrorType,oSubObject);
+                , (CEnumerator.Objects)iObjectType, iObjectId, sObjectDesc, iMessageCode, (CEnumerator.ErrorType)iErrorType,oSubObject);
                 MessageDetails.Add(msgDetailItem);
                 MessageTexts.Add(oErrorMsg.Text);
                 msgDetailItem = null;
@@ -409,7 +409,7 @@ namespace Wrench_Shared
         {
             string sLogPath = string.Empty;
             string sLogStr = string.Empty;
-            CEnumerator.ReturnCode lreturn = CEnumerator.ReturnCode.Failure;
+            CEnumerator.ReturnCode eReturnCode = CEnumerator.ReturnCode.Failure;
             string sTrace = string.Empty;
             string sMsgList = string.Empty;
             try
@@ -425,18 +425,18 @@ namespace Wrench_Shared
 
                 sLogStr = sLogStr + "Log Date  :" + "\t" + DateTime.Now.ToString("dd-MMM-yyyy h:mm:ss:ffff tt") + "\r\n" + "\r\n";
 
-                StackFrame type;
-                type = null;
-                for (int ik = 0; ik < sErrorList.Count; ik++)
+                StackFrame oFrame;
+                oFrame = null;
+                for (int iMessage = 0; iMessage < sErrorList.Count; iMessage++)
                 {
-                    sMsgList = sMsgList + "," + sErrorList[ik];
+                    sMsgList = sMsgList + "," + sErrorList[iMessage];
                 }
                 if (oStackTrace.FrameCount > 0)
                 {
-                    for (int ij = 0; ij < oStackTrace.FrameCount; ij++)
+                    for (int iFrame = 0; iFrame < oStackTrace.FrameCount; iFrame++)
                     {
-                        type = oStackTrace.GetFrame(ij);
-                        sTrace = sTrace + "\r\n" + "  Method :" + type.GetMethod() + ",File Name :" + type.GetFileName() + ",Line NO :" + type.GetFileLineNumber();
+                        oFrame = oStackTrace.GetFrame(iFrame);
+                        sTrace = sTrace + "\r\n" + "  Method :" + oFrame.GetMethod() + ",File Name :" + oFrame.GetFileName() + ",Line NO :" + oFrame.GetFileLineNumber();
                     }
                 }
 
@@ -458,13 +458,13 @@ namespace Wrench_Shared
 
                 #endregion
 
-                lreturn = CEnumerator.ReturnCode.Success;
+                eReturnCode = CEnumerator.ReturnCode.Success;
             }
             catch
             {
-                lreturn = CEnumerator.ReturnCode.Failure;
+                eReturnCode = CEnumerator.ReturnCode.Failure;
             }
-            return lreturn;
+            return eReturnCode;
 
         }
     }
