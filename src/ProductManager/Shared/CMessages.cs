@@ -211,11 +211,6 @@ namespace Wrench_Shared
             , CEnumerator.MessageType eMessageType = CEnumerator.MessageType.Baton
             , int? iProcessId = null, CEnumerator.ReturnCode eProcessStatus = CEnumerator.ReturnCode.Failure, List<SubObject> oSubObject = null)
         {
-            int eErrorCode = iErrorCode != null ? iErrorCode.Value : 0;
-
-            List<string> oMessages = new List<string>();
-            StackTrace oStackTrace = new StackTrace();
-
             if (new CEnumerator.MessageType[] { CEnumerator.MessageType.All, CEnumerator.MessageType.Baton }.Contains(eMessageType))
             {
                 CMessageDetail msgDetailItem = new CMessageDetail(ProcessId
@@ -265,7 +260,7 @@ namespace Wrench_Shared
                 for (int iDetails = 0; iDetails < oMessageDetails.Count; iDetails++)
                 {
                     this.MessageDetails.Add(oMessageDetails[iDetails]);
-                    this.MessageTexts.Add((string)(oMessageDetails[iDetails].Message));
+                    this.MessageTexts.Add(oMessageDetails[iDetails].Message);
                 }
             }
         }
@@ -425,8 +420,7 @@ namespace Wrench_Shared
 
                 sLogStr = sLogStr + "Log Date  :" + "\t" + DateTime.Now.ToString("dd-MMM-yyyy h:mm:ss:ffff tt") + "\r\n" + "\r\n";
 
-                StackFrame oFrame;
-                oFrame = null;
+                StackFrame oFrame = null;
                 for (int iMessage = 0; iMessage < sErrorList.Count; iMessage++)
                 {
                     sMsgList = sMsgList + "," + sErrorList[iMessage];
