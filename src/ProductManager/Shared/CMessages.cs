@@ -167,8 +167,8 @@ namespace Wrench_Shared
         /// Overloaded function for Adding Messages and Message details
         /// If anywhere process Id needs to be changed - iProcessId parameter used
         /// </summary>
-        public void Add(CMessage oErrorMsg, string sProcessDesc = "", int iObjectType = -1
-            , int iObjectId = -1, string sObjectDesc = "", int iErrorType = 1, int? iErrorCode = null
+        public void Add(CMessage oErrorMsg, string sProcessDesc = "", int iObjectType = (int)CEnumerator.Objects.None
+            , int iObjectId = -1, string sObjectDesc = "", int iErrorType = (int)CEnumerator.ErrorType.Error, int? iErrorCode = null
             , CEnumerator.MessageType eMessageType = CEnumerator.MessageType.Baton
             , int? iProcessId = null, CEnumerator.ReturnCode eProcessStatus = CEnumerator.ReturnCode.Failure, List<SubObject> oSubObject = null)
         {
@@ -207,7 +207,7 @@ namespace Wrench_Shared
         /// Overloaded function for Adding Message details without message text
         /// If anywhere process Id needs to be changed - iProcessId parameter used
         /// </summary>
-        public void Add(int iObjectType = -1, int iObjectId = -1, string sObjectDesc = "", int iErrorType = 1, int? iErrorCode = null
+        public void Add(int iObjectType = (int)CEnumerator.Objects.None, int iObjectId = -1, string sObjectDesc = "", int iErrorType = (int)CEnumerator.ErrorType.Error, int? iErrorCode = null
             , CEnumerator.MessageType eMessageType = CEnumerator.MessageType.Baton
             , int? iProcessId = null, CEnumerator.ReturnCode eProcessStatus = CEnumerator.ReturnCode.Failure, List<SubObject> oSubObject = null)
         {
