@@ -9,42 +9,42 @@ namespace Wrench_Shared
         {
             public static string OperatorSymbol(Operator eOperator)
             {
-                String oOperator = String.Empty;
+                String sOperator = String.Empty;
 
                 if (eOperator == Operator.Equal)
-                    oOperator = "=";
+                    sOperator = "=";
                 else if (eOperator == Operator.StartsWith)
-                    oOperator = "...%";
+                    sOperator = "...%";
                 else if (eOperator == Operator.GreaterThan)
-                    oOperator = ">";
+                    sOperator = ">";
                 else if (eOperator == Operator.LessThan)
-                    oOperator = "<";
+                    sOperator = "<";
                 else if (eOperator == Operator.GreaterThanOrEqual)
-                    oOperator = ">=";
+                    sOperator = ">=";
                 else if (eOperator == Operator.LessThanOrEqual)
-                    oOperator = "<=";
+                    sOperator = "<=";
                 else if (eOperator == Operator.NotEqual)
-                    oOperator = "<>";
+                    sOperator = "<>";
                 else if (eOperator == Operator.EndsWith)
-                    oOperator = "%...";
+                    sOperator = "%...";
                 else if (eOperator == Operator.Contains)
-                    oOperator = "%...%";
+                    sOperator = "%...%";
                 else if (eOperator == Operator.IsEmpty)
-                    oOperator = "{}";
+                    sOperator = "{}";
 
-                return oOperator;
+                return sOperator;
             }
 
             public static string SortOrderType(SortOrder eOrder)
             {
-                String oOrder = string.Empty;
+                String sOrder = string.Empty;
 
                 if (eOrder == SortOrder.Asc)
-                    oOrder = "ASC";
+                    sOrder = "ASC";
                 else if (eOrder == SortOrder.Desc)
-                    oOrder = "DESC";
+                    sOrder = "DESC";
 
-                return oOrder;
+                return sOrder;
             }
 
             public enum AssoicationStatus

@@ -9,38 +9,38 @@ namespace Wrench_Shared
         {
             public static string OperatorSymbol(Operator eOperator)
             {
-                String oOperator = String.Empty;
+                String sOperator = String.Empty;
 
                 if (eOperator == Operator.Equal)
-                    oOperator = "=";
+                    sOperator = "=";
                 else if (eOperator == Operator.StartsWith)
-                    oOperator = "...%";
+                    sOperator = "...%";
                 else if (eOperator == Operator.GreaterThan)
-                    oOperator = ">";
+                    sOperator = ">";
                 else if (eOperator == Operator.LessThan)
-                    oOperator = "<";
+                    sOperator = "<";
                 else if (eOperator == Operator.GreaterThanOrEqual)
-                    oOperator = ">=";
+                    sOperator = ">=";
                 else if (eOperator == Operator.LessThanOrEqual)
-                    oOperator = "<=";
+                    sOperator = "<=";
                 else if (eOperator == Operator.NotEqual)
-                    oOperator = "<>";
+                    sOperator = "<>";
                 else if (eOperator == Operator.EndsWith)
-                    oOperator = "%...";
+                    sOperator = "%...";
                 else if (eOperator == Operator.Contains)
-                    oOperator = "%...%";
+                    sOperator = "%...%";
                 else if (eOperator == Operator.IsEmpty)
-                    oOperator = "{}";
+                    sOperator = "{}";
                 else if (eOperator == Operator.IsNotEmpty)
-                    oOperator = "!{}";
+                    sOperator = "!{}";
                 else if (eOperator == Operator.DoesNotContain)
-                    oOperator = "!%...%";
+                    sOperator = "!%...%";
                 else if (eOperator == Operator.IsAnyOf)
-                    oOperator = "IN";
+                    sOperator = "IN";
                 else if (eOperator == Operator.NoneOf)
-                    oOperator = "NOT IN";
+                    sOperator = "NOT IN";
 
-                return oOperator;
+                return sOperator;
             }
 
             public enum ApproveType
