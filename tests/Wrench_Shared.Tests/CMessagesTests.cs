@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -32,6 +33,9 @@ namespace Wrench_Shared.Tests
 
             Assert.Equal(new[] { "first", "second", "last" }, oList.ToArray());
             Assert.Equal(new[] { "first", "second", "last" }, DetailTexts(oBaton.Messages));
+            IEnumerator oEnumerator = ((IEnumerable)oList).GetEnumerator();
+            Assert.True(oEnumerator.MoveNext());
+            Assert.Equal("first", oEnumerator.Current);
             Assert.Equal(1, oList.IndexOf("second"));
             Assert.True(oList.Contains("last"));
             Assert.True(oList.Remove("first"));
@@ -76,7 +80,7 @@ namespace Wrench_Shared.Tests
                 , iObjectId: 7, sObjectDesc: "A-101");
             oMessages.Add(new CMessage("process"), iErrorCode: 9, eMessageType: CEnumerator.MessageType.ProcessDetail
                 , iProcessId: 4, eProcessStatus: CEnumerator.ReturnCode.Success);
-            oMessages.Add(new CMessage("both"), eMessageType: CEnumerator.MessageType.All);
+            oMessages.Add(new CMessage("both") { Code = 6 }, eMessageType: CEnumerator.MessageType.All);
             oMessages.Add(iObjectType: (int)CEnumerator.Objects.Task, iObjectId: 8, eMessageType: CEnumerator.MessageType.ProcessDetail);
 
             Assert.Equal(new[] { "baton", "both" }, oMessages.ToArray());
@@ -88,7 +92,7 @@ namespace Wrench_Shared.Tests
             CProcessDetail oProcess = oMessages.ProcessDetails[0];
             Assert.Equal(new object[] { 4, "process", 9, CEnumerator.ReturnCode.Success }
                 , new object[] { oProcess.ProcessId, oProcess.Message.Text, oProcess.Message.Code, oProcess.ProcessStatus });
-            Assert.Equal("both", oMessages.ProcessDetails[1].Message.Text);
+            Assert.Equal(new object[] { "both", 6 }, new object[] { oMessages.ProcessDetails[1].Message.Text, oMessages.ProcessDetails[1].Message.Code });
             Assert.Equal(new object[] { 1, CEnumerator.Objects.Task, 8 }
                 , new object[] { oMessages.ProcessDetails[2].ProcessId, oMessages.ProcessDetails[2].ObjectType, oMessages.ProcessDetails[2].ObjectId });
         }
@@ -113,7 +117,8 @@ namespace Wrench_Shared.Tests
         {
             CBaton oBaton = new CBaton();
             oBaton.Messages.Add("first");
-            oBaton.Messages.Add(iObjectType: 1, iObjectId: 9, sObjectDesc: "Drawing", eMessageType: CEnumerator.MessageType.All);
+            oBaton.Messages.Add(iObjectType: 1, iObjectId: 9, sObjectDesc: "Drawing", iErrorCode: 4, eMessageType: CEnumerator.MessageType.All);
+            Assert.Equal(4, oBaton.Messages.MessageDetails[1].Message.Code);
 
             bool bFound = oBaton.Messages.Contains("second");
             Assert.False(bFound);
@@ -124,6 +129,11 @@ namespace Wrench_Shared.Tests
             oCopy.AddRange(oBaton.Messages.MessageDetails);
             Assert.Equal(new[] { "first", "" }, oCopy.ToArray());
             Assert.Equal("Drawing", oCopy.MessageDetails[1].ObjectDesc);
+
+            oBaton.Messages.Add("third");
+            oBaton.Messages.RemoveAt(1);
+            Assert.Equal(new[] { "first", "third" }, oBaton.Messages.ToArray());
+            Assert.Equal(new[] { "first", "third" }, DetailTexts(oBaton.Messages));
         }
 
         [Fact]
@@ -197,6 +207,12 @@ namespace Wrench_Shared.Tests
 
             oMessages.AddRange(new string[] { "Unexpected error" });
             Assert.Contains(",Unexpected error\r\n", File.ReadAllText(LogPath()).Substring(sLog.Length));
+
+            oMessages.AddRange(new List<string> { "Open failed: Unexpected error " + sError });
+            oMessages.AddRange(new string[] { "Save failed: Unexpected error " + sError });
+            sLog = File.ReadAllText(LogPath());
+            Assert.Contains(",Open failed: Unexpected error " + sError + "\r\n", sLog);
+            Assert.Contains(",Save failed: Unexpected error " + sError + "\r\n", sLog);
         }
 
         [Fact]

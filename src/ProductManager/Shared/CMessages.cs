@@ -190,7 +190,7 @@ namespace Wrench_Shared
             if (new CEnumerator.MessageType[] { CEnumerator.MessageType.All, CEnumerator.MessageType.ProcessDetail }.Contains(eMessageType))
             {
                 CProcessDetail processDetailItem = new CProcessDetail(iProcessId != null ? iProcessId.Value : ProcessId, sProcessDesc.Length > 0 ? sProcessDesc : oStackTrace.GetFrame(1).GetMethod().Name
-                , (CEnumerator.Objects)iObjectType, iObjectId, sObjectDesc, eProcessStatus, oErrorMsg.Text, iErrorCode != null ? iErrorCode.Value : -1, (CEnumerator.ErrorType)iErrorType,oSubObject);
+                , (CEnumerator.Objects)iObjectType, iObjectId, sObjectDesc, eProcessStatus, oErrorMsg.Text, iMessageCode, (CEnumerator.ErrorType)iErrorType,oSubObject);
                 ProcessDetails.Add(processDetailItem);
                 processDetailItem = null;
             }
@@ -214,8 +214,9 @@ namespace Wrench_Shared
             if (new CEnumerator.MessageType[] { CEnumerator.MessageType.All, CEnumerator.MessageType.Baton }.Contains(eMessageType))
             {
                 CMessageDetail msgDetailItem = new CMessageDetail(ProcessId
-                , (CEnumerator.Objects)iObjectType, iObjectId, sObjectDesc, -1, (CEnumerator.ErrorType)iErrorType,oSubObject);
+                , (CEnumerator.Objects)iObjectType, iObjectId, sObjectDesc, iErrorCode != null ? iErrorCode.Value : -1, (CEnumerator.ErrorType)iErrorType,oSubObject);
                 MessageDetails.Add(msgDetailItem);
+                MessageTexts.Add(msgDetailItem.Message.Text);
                 msgDetailItem = null;
             }
 
@@ -245,7 +246,7 @@ namespace Wrench_Shared
                     this.MessageDetails.Add(item);
                 }
             }
-            if (sErrorMsgs != null && sErrorMsgs.Contains("Unexpected error"))
+            if (sErrorMsgs != null && sErrorMsgs.Exists(x => x.Contains("Unexpected error")))
             {
                 UnexpectedErrorLogger(oStackTrace, sErrorMsgs);
             }
@@ -312,7 +313,7 @@ namespace Wrench_Shared
                 this.MessageDetails.Add(item);
             }
 
-            if ((sErrorMsgs != null) && sErrorMsgs.Contains("Unexpected error"))
+            if ((sErrorMsgs != null) && sErrorMsgs.Any(x => x.Contains("Unexpected error")))
             {
                 UnexpectedErrorLogger(oStackTrace, oErrorMsgs);
             }
@@ -392,7 +393,7 @@ namespace Wrench_Shared
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return this.MessageDetails.GetEnumerator();
+            return this.MessageTexts.GetEnumerator();
         }
         /// <summary>
         /// Common function added to get log unexpected error to file
@@ -569,7 +570,7 @@ namespace Wrench_Shared
             ObjectType = eObjectType;
             ObjectId = iObjectId;
             ObjectDesc = sObjectDesc;
-            Message = new CMessage("");
+            Message = new CMessage("") { Code = iErrorCode, Type = eErrorType };
             if (oSubObject != null)
             {
                 SubObject = oSubObject;
